@@ -240,8 +240,8 @@ namespace processes_scheduler
             else
             {
                 linked = new LinkedList<process>(temp.Concat(linked));
-                // Only the order changes here. Start and end stay as computed.
-                linked = new LinkedList<process>(linked.OrderBy(item => item.arrive).ThenByDescending(item => item.priority));
+                // Only the order changes here, to the order they run. Start and end stay as computed.
+                linked = new LinkedList<process>(linked.OrderBy(item => item.arrive).ThenBy(item => item.burst));
             }
            
             for (int i = 0; i < linked.Count; i++)
@@ -361,10 +361,9 @@ namespace processes_scheduler
                 else
                 {
                     // This branch runs only when the process just removed was the last in the
-                    // list, so i2 now equals Count.
-                    p = linked.ElementAt(i2 - 1);
-                    temp.AddLast(p);
-                    break;
+                    // list, so i2 now equals Count and wraps back to the first process.
+                    i2 = 0;
+                    continue;
                 }
 
                 // After a removal i2 is not advanced, because the next process slides into index
@@ -403,7 +402,7 @@ namespace processes_scheduler
             }
 
             //because of the for laoo has ended wit index =linked.count-2 we need to get the last from prev
-            if (linked.ElementAt(linked.Count - 1).burst != 0)
+            if (linked.Count > 1 && linked.ElementAt(linked.Count - 1).burst != 0)
             {
                 linked.ElementAt(linked.Count - 1).start = linked.ElementAt(linked.Count - 2).end;
                 linked.ElementAt(linked.Count - 1).end = linked.ElementAt(linked.Count - 1).start + linked.ElementAt(linked.Count - 1).burst;
@@ -430,6 +429,7 @@ namespace processes_scheduler
                 {
                     linked1.ElementAt(i).burst = linked1.ElementAt(i - 1).burst;
                     linked1.Remove(linked1.ElementAt(i-1));
+                    i--;//the next entry slid into index i
                 }
             }
             linked1 = new LinkedList<process>(linked.OrderBy(item => item.name).ThenBy(item => item.end));
@@ -439,6 +439,7 @@ namespace processes_scheduler
                 {
                     linked1.ElementAt(i).burst = linked1.ElementAt(i - 1).burst;
                     linked1.Remove(linked1.ElementAt(i-1));
+                    i--;//the next entry slid into index i
                 }
             }
             for (int i = 0; i < linked1.Count; i++)
@@ -460,7 +461,7 @@ namespace processes_scheduler
             process p1 = linked.ElementAt(0);
             temp.AddLast(p1);
             linked.Remove(linked.ElementAt(0));
-            while (p1.arrive == linked.ElementAt(0).arrive)
+            while (linked.Count != 0 && p1.arrive == linked.ElementAt(0).arrive)
             {
                 temp.AddLast(linked.ElementAt(0));
                 linked.Remove(linked.ElementAt(0));
@@ -470,10 +471,13 @@ namespace processes_scheduler
                 }
             }
             temp = new LinkedList<process>(temp.OrderBy(item => item.burst));
+            temp.ElementAt(0).start = temp.ElementAt(0).arrive;
+            temp.ElementAt(0).end = temp.ElementAt(0).arrive + temp.ElementAt(0).burst;
             for (int i = 1; i < temp.Count; i++)
             {
                 temp1.AddLast(temp.ElementAt(i));
                 temp.Remove(temp.ElementAt(i));
+                i--;//the next one slid into index i
             }
             temp1 = new LinkedList<process>(temp1.OrderBy(item => item.burst));
             //starting the same as we did in as SJF the just the array of the ready queue have two list 
@@ -541,8 +545,11 @@ namespace processes_scheduler
 
             }
             //pointing on the second list is ready queue
-            temp1.ElementAt(0).start = temp.ElementAt(temp.Count - 1).end;
-            temp1.ElementAt(0).end = temp1.ElementAt(0).start + temp1.ElementAt(0).burst;
+            if (temp1.Count != 0)//no ready queue is left when the only process ran alone
+            {
+                temp1.ElementAt(0).start = temp.ElementAt(temp.Count - 1).end;
+                temp1.ElementAt(0).end = temp1.ElementAt(0).start + temp1.ElementAt(0).burst;
+            }
             for (int i = 1; i < temp1.Count; i++)
             {
                 temp1.ElementAt(i).start = temp1.ElementAt(i - 1).end;
@@ -563,6 +570,7 @@ namespace processes_scheduler
                 {
                     linked1.ElementAt(i).burst = linked1.ElementAt(i - 1).burst;
                     linked1.Remove(linked1.ElementAt(i - 1));
+                    i--;//the next entry slid into index i
                 }
             }
             for (int i = 0; i < linked1.Count; i++)
@@ -583,7 +591,7 @@ namespace processes_scheduler
             process p1 = linked.ElementAt(0);
             temp.AddLast(p1);
             linked.Remove(linked.ElementAt(0));
-            while (p1.arrive == linked.ElementAt(0).arrive)
+            while (linked.Count != 0 && p1.arrive == linked.ElementAt(0).arrive)
             {
                 temp.AddLast(linked.ElementAt(0));
                 linked.Remove(linked.ElementAt(0));
@@ -593,10 +601,13 @@ namespace processes_scheduler
                 }
             }
             temp = new LinkedList<process>(temp.OrderByDescending(item => item.priority));
+            temp.ElementAt(0).start = temp.ElementAt(0).arrive;
+            temp.ElementAt(0).end = temp.ElementAt(0).arrive + temp.ElementAt(0).burst;
             for (int i = 1; i < temp.Count; i++)
             {
                 temp1.AddLast(temp.ElementAt(i));
                 temp.Remove(temp.ElementAt(i));
+                i--;//the next one slid into index i
             }
             temp1 = new LinkedList<process>(temp1.OrderByDescending(item => item.priority));
             while (linked.Count != 0)
@@ -659,8 +670,11 @@ namespace processes_scheduler
                 
 
             }
-            temp1.ElementAt(0).start = temp.ElementAt(temp.Count - 1).end;
-            temp1.ElementAt(0).end = temp1.ElementAt(0).start + temp1.ElementAt(0).burst;
+            if (temp1.Count != 0)//no ready queue is left when the only process ran alone
+            {
+                temp1.ElementAt(0).start = temp.ElementAt(temp.Count - 1).end;
+                temp1.ElementAt(0).end = temp1.ElementAt(0).start + temp1.ElementAt(0).burst;
+            }
             for (int i = 1; i < temp1.Count; i++)
             {
                 temp1.ElementAt(i).start = temp1.ElementAt(i - 1).end;
@@ -677,6 +691,7 @@ namespace processes_scheduler
                 {
                     linked1.ElementAt(i).burst = linked1.ElementAt(i - 1).burst;
                     linked1.Remove(linked1.ElementAt(i - 1));
+                    i--;//the next entry slid into index i
                 }
             }
             for (int i = 0; i < linked1.Count; i++)

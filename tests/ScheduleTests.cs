@@ -37,10 +37,25 @@ public class ScheduleTests
     }
 
     [Fact]
+    public void SJF_lists_processes_that_arrive_together_in_the_order_they_run()
+    {
+        Assert.Equal("P3 0-2, P1 2-8, P2 8-14 avg 3.333333",
+            Run(main => main.SJF(), "", "P1 0 6 1", "P2 0 6 2", "P3 0 2 3"));
+    }
+
+    [Fact]
     public void SJF_preemptive_cuts_the_running_process_for_a_shorter_arrival()
     {
         Assert.Equal("P1 0-1, P2 1-5, P4 5-10, P1 10-17, P3 17-26 avg 6.500000",
             Run(main => main.SJF_Prem(), "", "P1 0 8 0", "P2 1 4 0", "P3 2 9 0", "P4 3 5 0"));
+    }
+
+    [Fact]
+    public void SJF_preemptive_runs_one_process_and_processes_that_arrive_together()
+    {
+        Assert.Equal("P1 0-5 avg 0.000000", Run(main => main.SJF_Prem(), "", "P1 0 5 0"));
+        Assert.Equal("P3 0-2, P2 2-5, P1 5-9 avg 2.333333",
+            Run(main => main.SJF_Prem(), "", "P1 0 4 1", "P2 0 3 2", "P3 0 2 3"));
     }
 
     [Fact]
@@ -58,9 +73,33 @@ public class ScheduleTests
     }
 
     [Fact]
+    public void Priority_preemptive_runs_one_process_and_processes_that_arrive_together()
+    {
+        Assert.Equal("P1 0-5 avg 0.000000", Run(main => main.Priority_prem(), "", "P1 0 5 0"));
+        Assert.Equal("P3 0-2, P2 2-5, P1 5-9 avg 2.333333",
+            Run(main => main.Priority_prem(), "", "P1 0 4 1", "P2 0 3 2", "P3 0 2 3"));
+    }
+
+    [Fact]
     public void Round_Robin_gives_each_process_a_quantum_in_turn()
     {
         Assert.Equal("P1 0-2, P2 2-5, P3 5-8, P2 8-9 avg 3.333333",
             Run(main => main.Round_Robin(), "3", "P1 0 2 0", "P2 0 4 0", "P3 0 3 0"));
+    }
+
+    [Fact]
+    public void Round_Robin_goes_on_after_the_last_listed_process_finishes()
+    {
+        Assert.Equal("P1 0-2, P2 2-4, P3 4-6, P1 6-8, P2 8-9 avg 4.666667",
+            Run(main => main.Round_Robin(), "2", "P1 0 4 0", "P2 0 3 0", "P3 0 2 0"));
+    }
+
+    [Fact]
+    public void Round_Robin_counts_each_process_once_in_one_slice_or_many()
+    {
+        Assert.Equal("P1 0-2 avg 0.000000", Run(main => main.Round_Robin(), "2", "P1 0 2 0"));
+        Assert.Equal("P1 0-2, P1 2-4, P1 4-5 avg 0.000000", Run(main => main.Round_Robin(), "2", "P1 0 5 0"));
+        Assert.EndsWith(" avg 3.250000",
+            Run(main => main.Round_Robin(), "2", "P1 0 6 0", "P2 0 2 0", "P3 3 1 0", "P4 4 4 0"));
     }
 }
