@@ -27,20 +27,9 @@ namespace processes_scheduler
                     MessageBox.Show("please enter the process name");
                     return;
                 }
-                //NumberStyles.None accepts digits only, as the boxes of Form1 do
-                if (!int.TryParse(Convert.ToString(row.Cells[1].Value), NumberStyles.None, null, out arrive))
+                if (!ReadWhole(row.Cells[1], "arrival time", out arrive) || !ReadWhole(row.Cells[2], "burst time", out burst)
+                    || !ReadWhole(row.Cells[3], "priority", out priority))
                 {
-                    MessageBox.Show("please enter the arrival time as a whole number");
-                    return;
-                }
-                if (!int.TryParse(Convert.ToString(row.Cells[2].Value), NumberStyles.None, null, out burst))
-                {
-                    MessageBox.Show("please enter the burst time as a whole number");
-                    return;
-                }
-                if (!int.TryParse(Convert.ToString(row.Cells[3].Value), NumberStyles.None, null, out priority))
-                {
-                    MessageBox.Show("please enter the priority as a whole number");
                     return;
                 }
                 //the remender starts as the whole burst, start and end are set by the algorithm
@@ -49,6 +38,15 @@ namespace processes_scheduler
             Form1.linked = processes;
             Form1.processfilled = true;
             Close();
+        }
+
+        //NumberStyles.None accepts digits only, as the boxes of Form1 do
+        private static bool ReadWhole(DataGridViewCell cell, string what, out int value)
+        {
+            if (int.TryParse(Convert.ToString(cell.Value), NumberStyles.None, null, out value))
+                return true;
+            MessageBox.Show("please enter the " + what + " as a whole number");
+            return false;
         }
     }
 }
