@@ -16,7 +16,7 @@ namespace processes_scheduler
         private void Form4_Paint(object sender, PaintEventArgs e)
         {
 
-            Graphics g = CreateGraphics();
+            Graphics g = e.Graphics;
             Pen p1 = new Pen(Color.Red, 5);
             p1.Width = 3.0F;
             Brush bb = new SolidBrush(Color.Black);
@@ -40,6 +40,10 @@ namespace processes_scheduler
             // Marks the end time of the last listed job only, so it assumes the list is in time
             // order. An empty list throws here.
             g.DrawString(Convert.ToString(Form1.linked.ElementAt(Form1.linked.Count-1).end), font, bb, Form1.linked.ElementAt(Form1.linked.Count - 1).end * counter, 220);
+            p1.Dispose();
+            bb.Dispose();
+            font.Dispose();
+            fontdname.Dispose();
 
         }
     }
