@@ -155,9 +155,9 @@ namespace processes_scheduler
             // Example: arrivals 0,1,2 with bursts 5,3,2 give starts 0,5,8 and ends 5,8,10.
             for (int i = 1; i < linked.Count; i++)
             {
-                //start and end time is the start of me after the end of the perivous one
-                linked.ElementAt(i).start = linked.ElementAt(i - 1).end;
-                linked.ElementAt(i).end = linked.ElementAt(i - 1).end + linked.ElementAt(i).burst;
+                //start and end time is the start of me after the end of the perivous one, or my arrive if the CPU is idle until then
+                linked.ElementAt(i).start = Math.Max(linked.ElementAt(i - 1).end, linked.ElementAt(i).arrive);
+                linked.ElementAt(i).end = linked.ElementAt(i).start + linked.ElementAt(i).burst;
             }
             for (int i = 0; i < linked.Count; i++)
             {
@@ -197,52 +197,8 @@ namespace processes_scheduler
             // CPU starts.
             temp.ElementAt(0).start = temp.ElementAt(0).arrive;
             temp.ElementAt(0).end = temp.ElementAt(0).arrive + temp.ElementAt(0).burst;
-            for (int i = 1; i < temp.Count; i++)//as previous function get the end of mine by the end of the perivos one
-            {
-                temp.ElementAt(i).start = temp.ElementAt(i - 1).end;
-                temp.ElementAt(i).end = temp.ElementAt(i - 1).end + temp.ElementAt(i).burst;
-            }
-            if (linked.Count != 0)
-            {
-                // The rest are ordered by burst alone when the first group ends at or after the
-                // next arrival. Otherwise they are ordered by arrival, with burst breaking ties.
-                if (temp.ElementAt(temp.Count - 1).end >= linked.ElementAt(0).arrive)//if the end of the previous process is after the start of the second process got to the second process
-                {
-                    //same as the steps i do in the start
-                    linked = new LinkedList<process>(linked.OrderBy(item => item.burst));//sort the ready queue by the burst time 
-                    linked.ElementAt(0).start = temp.ElementAt(temp.Count - 1).end;
-                    linked.ElementAt(0).end = linked.ElementAt(0).start + linked.ElementAt(0).burst;
-                    for (int i = 1; i < linked.Count; i++)
-                    {
-                        linked.ElementAt(i).start = linked.ElementAt(i - 1).end;
-                        linked.ElementAt(i).end = linked.ElementAt(i - 1).end + linked.ElementAt(i).burst;
-                    }
-                    // Times are already set, so the concat only joins the two groups into one
-                    // list.
-                    linked = new LinkedList<process>(temp.Concat(linked));//concat the two linkedlist to get the start and end depending on one list as the linkedllist link with each other
-                }
-                //else get the second element from the first one as in FCFS
-
-                else
-                {
-                    linked = new LinkedList<process>(linked.OrderBy(item => item.arrive).ThenBy(item => item.burst));
-                    linked.ElementAt(0).start = temp.ElementAt(temp.Count - 1).end;
-                    linked.ElementAt(0).end = linked.ElementAt(0).start + linked.ElementAt(0).burst;
-                    for (int i = 1; i < linked.Count; i++)
-                    {
-                        linked.ElementAt(i).start = linked.ElementAt(i - 1).end;
-                        linked.ElementAt(i).end = linked.ElementAt(i - 1).end + linked.ElementAt(i).burst;
-                    }
-                    linked = new LinkedList<process>(temp.Concat(linked));
-                }
-           
-            }
-            else
-            {
-                linked = new LinkedList<process>(temp.Concat(linked));
-                // Only the order changes here, to the order they run. Start and end stay as computed.
-                linked = new LinkedList<process>(linked.OrderBy(item => item.arrive).ThenBy(item => item.burst));
-            }
+            //the rest of the first group waits with the later processes, the shortest burst first
+            linked = RunWhenFree(temp.ElementAt(0), temp.Skip(1).Concat(linked).OrderBy(item => item.burst));
            
             for (int i = 0; i < linked.Count; i++)
             {
@@ -253,6 +209,27 @@ namespace processes_scheduler
             // 9-13. Waits are 0,2,5,5, for an average of 3.
             Avergtime = Avergtime / linked.Count;
 
+        }
+        /// <summary>
+        /// Gives the processes in the order they run after first. Each time the CPU is free, the
+        /// first of waiting, in its order, that has arrived runs next. When none has arrived, the
+        /// earliest arrival runs, and the CPU idles until it comes.
+        /// </summary>
+        private static LinkedList<process> RunWhenFree(process first, IEnumerable<process> waiting)
+        {
+            LinkedList<process> ran = new LinkedList<process>();
+            ran.AddLast(first);
+            List<process> left = waiting.ToList();
+            while (left.Count != 0)
+            {
+                int free = ran.Last.Value.end;
+                process next = left.FirstOrDefault(item => item.arrive <= free) ?? left.OrderBy(item => item.arrive).First();
+                next.start = Math.Max(free, next.arrive);
+                next.end = next.start + next.burst;
+                ran.AddLast(next);
+                left.Remove(next);
+            }
+            return ran;
         }
     public void Priority()
         {
@@ -280,44 +257,7 @@ namespace processes_scheduler
          temp = new LinkedList<process>(temp.OrderByDescending(item => item.priority));
          temp.ElementAt(0).start = temp.ElementAt(0).arrive;
          temp.ElementAt(0).end = temp.ElementAt(0).arrive + temp.ElementAt(0).burst;
-         for(int i=1;i<temp.Count;i++)
-         {
-             temp.ElementAt(i).start = temp.ElementAt(i - 1).end;
-             temp.ElementAt(i).end = temp.ElementAt(i - 1).end + temp.ElementAt(i).burst;
-         }
-         if(linked.Count!=0)
-         {
-             if (temp.ElementAt(temp.Count - 1).end >= linked.ElementAt(0).arrive)
-             {
-                 linked = new LinkedList<process>(linked.OrderByDescending(item => item.priority));
-                 linked.ElementAt(0).start = temp.ElementAt(temp.Count - 1).end;
-                 linked.ElementAt(0).end = linked.ElementAt(0).start + linked.ElementAt(0).burst;
-                 for (int i = 1; i < linked.Count; i++)
-                 {
-                     linked.ElementAt(i).start = linked.ElementAt(i - 1).end;
-                     linked.ElementAt(i).end = linked.ElementAt(i - 1).end + linked.ElementAt(i).burst;
-                 }
-                 linked = new LinkedList<process>(temp.Concat(linked));
-             }
-             else
-             {
-                 linked = new LinkedList<process>(linked.OrderBy(item => item.arrive).ThenByDescending(item => item.priority));
-                 linked.ElementAt(0).start = temp.ElementAt(temp.Count - 1).end;
-                 linked.ElementAt(0).end = linked.ElementAt(0).start + linked.ElementAt(0).burst;
-                 for (int i = 1; i < linked.Count; i++)
-                 {
-                     linked.ElementAt(i).start = linked.ElementAt(i - 1).end;
-                     linked.ElementAt(i).end = linked.ElementAt(i - 1).end + linked.ElementAt(i).burst;
-                 }
-                 linked = new LinkedList<process>(temp.Concat(linked));
-             }
-         }
-         else
-         {
-            linked = new LinkedList<process>(temp.Concat(linked));
-            // Only the display order changes. Times stay as computed.
-            linked = new LinkedList<process>(linked.OrderBy(item => item.arrive).ThenByDescending(item => item.priority));
-         }
+         linked = RunWhenFree(temp.ElementAt(0), temp.Skip(1).Concat(linked).OrderByDescending(item => item.priority));
          
          for (int i = 0; i < linked.Count; i++)
          {
@@ -336,6 +276,7 @@ namespace processes_scheduler
             linked = new LinkedList<process>(linked.OrderBy(item => item.arrive));
             LinkedList<process> temp = new LinkedList<process>();
             int i2 = 0;
+            int time = 0;//the end of the last slice
             bool x = false;
             // temp becomes a timeline with one entry per slice, in the order the slices run. The
             // loop keeps going until every process has been removed from linked.
@@ -345,7 +286,7 @@ namespace processes_scheduler
                 // Each slice gets a fresh copy, so the entry keeps the burst it had before this
                 // slice while the original's burst keeps shrinking.
                 p = new process();
-                if (linked.Count != i2)
+                if (linked.Count != i2 && (i2 == 0 || linked.ElementAt(i2).arrive <= time))
                 {
                     p.name = linked.ElementAt(i2).name;
                     p.arrive = linked.ElementAt(i2).arrive;
@@ -353,6 +294,7 @@ namespace processes_scheduler
                     p.start = linked.ElementAt(i2).start;
                     p.end = linked.ElementAt(i2).end;
                     temp.AddLast(p);
+                    time = Math.Max(time, p.arrive) + Math.Min(p.burst, Quantum);
                     if (linked.ElementAt(i2).burst >= Quantum)
                         linked.ElementAt(i2).burst = linked.ElementAt(i2).burst - Quantum;//subtract the quantum from the remaining burst time
                     else
@@ -360,8 +302,9 @@ namespace processes_scheduler
                 }
                 else
                 {
-                    // This branch runs only when the process just removed was the last in the
-                    // list, so i2 now equals Count and wraps back to the first process.
+                    // This branch runs when the process just removed was the last in the list, so
+                    // i2 now equals Count, or when the process at i2 has not arrived yet. Either
+                    // way the turn wraps back to the first process.
                     i2 = 0;
                     continue;
                 }
@@ -393,7 +336,7 @@ namespace processes_scheduler
                 linked.ElementAt(0).end = linked.ElementAt(0).start + linked.ElementAt(0).burst;
             for (int i = 1; i < linked.Count; i++)
             {
-                linked.ElementAt(i).start = linked.ElementAt(i - 1).end;
+                linked.ElementAt(i).start = Math.Max(linked.ElementAt(i - 1).end, linked.ElementAt(i).arrive);
                 //same for all if else
                 if (linked.ElementAt(i).burst >= Quantum)
                     linked.ElementAt(i).end = linked.ElementAt(i).start + Quantum;
@@ -404,7 +347,7 @@ namespace processes_scheduler
             //because of the for laoo has ended wit index =linked.count-2 we need to get the last from prev
             if (linked.Count > 1 && linked.ElementAt(linked.Count - 1).burst != 0)
             {
-                linked.ElementAt(linked.Count - 1).start = linked.ElementAt(linked.Count - 2).end;
+                linked.ElementAt(linked.Count - 1).start = Math.Max(linked.ElementAt(linked.Count - 2).end, linked.ElementAt(linked.Count - 1).arrive);
                 linked.ElementAt(linked.Count - 1).end = linked.ElementAt(linked.Count - 1).start + linked.ElementAt(linked.Count - 1).burst;
                 linked.ElementAt(linked.Count - 1).wait = linked.ElementAt(linked.Count - 1).end - linked.ElementAt(linked.Count - 1).arrive - linked.ElementAt(linked.Count - 1).burst;
             }

@@ -27,6 +27,7 @@ public class ScheduleTests
     {
         Assert.Equal("P1 0-5, P2 5-8, P3 8-16 avg 3.333333",
             Run(main => main.FCFS(), "", "P1 0 5 0", "P2 1 3 0", "P3 2 8 0"));
+        Assert.Equal("P1 0-2, P2 5-8 avg 0.000000", Run(main => main.FCFS(), "", "P1 0 2 0", "P2 5 3 0"));
     }
 
     [Fact]
@@ -34,6 +35,10 @@ public class ScheduleTests
     {
         Assert.Equal("P2 0-2, P1 2-8, P3 8-9, P4 9-13 avg 3.000000",
             Run(main => main.SJF(), "", "P1 0 6 0", "P2 0 2 0", "P3 3 1 0", "P4 4 4 0"));
+        // P3 arrives while P2 runs and is shorter than P1, which arrived with P2. P4 comes after
+        // the CPU has gone idle.
+        Assert.Equal("P2 0-6, P3 6-10, P1 10-18, P4 30-31 avg 3.750000",
+            Run(main => main.SJF(), "", "P1 0 8 0", "P2 0 6 0", "P3 1 4 0", "P4 30 1 0"));
     }
 
     [Fact]
@@ -61,8 +66,10 @@ public class ScheduleTests
     [Fact]
     public void Priority_runs_the_largest_ready_priority_first()
     {
-        Assert.Equal("P2 0-3, P1 3-8, P3 8-16, P4 16-18 avg 6.000000",
+        Assert.Equal("P2 0-3, P3 3-11, P1 11-16, P4 16-18 avg 6.750000",
             Run(main => main.Priority(), "", "P1 0 5 1", "P2 0 3 2", "P3 1 8 3", "P4 2 2 1"));
+        Assert.Equal("P1 0-5, P2 5-7, P3 100-101 avg 0.666667",
+            Run(main => main.Priority(), "", "P1 0 5 1", "P2 3 2 1", "P3 100 1 9"));
     }
 
     [Fact]
@@ -85,6 +92,9 @@ public class ScheduleTests
     {
         Assert.Equal("P1 0-2, P2 2-5, P3 5-8, P2 8-9 avg 3.333333",
             Run(main => main.Round_Robin(), "3", "P1 0 2 0", "P2 0 4 0", "P3 0 3 0"));
+        // P2 gets no turn before it arrives, and the CPU is idle until P3 arrives.
+        Assert.Equal("P1 0-2, P1 2-4, P2 4-6, P1 6-8, P3 20-21 avg 1.000000",
+            Run(main => main.Round_Robin(), "2", "P1 0 6 0", "P2 3 2 0", "P3 20 1 0"));
     }
 
     [Fact]
