@@ -63,9 +63,9 @@ namespace processes_scheduler
 
         private void Simulate_Click(object sender, EventArgs e)
         {
-            // A zero quantum would never reduce a remaining burst, so the Round_Robin loop would
-            // not end.
-            if(type=="Round Robin" && (Quantum.Text=="" ||Quantum.Text=="0"))
+            // A zero quantum, however many zeros are typed, would never reduce a remaining burst,
+            // so the Round_Robin loop would not end.
+            if(type=="Round Robin" && Quantum.Text.TrimStart('0')=="")
             {
                 MessageBox.Show("please enter the Quantum");
                 return;
@@ -79,6 +79,11 @@ namespace processes_scheduler
                 Prem_NonPrem = "preemptive";//to tell us whether it is preemptive or not
             else if (NonPreemptive.Checked)
                 Prem_NonPrem = "Non preemptive";//used to filter according to the type of scheduler
+            // Each run works on a copy of the entered processes, because every algorithm replaces
+            // linked with its timeline and changes bursts. The entered list is put back once the
+            // results are closed, so the next Simulate starts from it again.
+            LinkedList<process> entered = linked;
+            linked = new LinkedList<process>(entered.Select(item => new process(item.name, item.arrive, item.burst, item.burst, 0, 0, item.priority)));
             // The combo box is a DropDownList, so type is always one of the four items or still
             // unset.
             switch (type)
@@ -118,6 +123,7 @@ namespace processes_scheduler
             f1.ShowDialog();
             Form4 f2 = new Form4();
             f2.ShowDialog();
+            linked = entered;
         }
         private void Edit_Click(object sender, EventArgs e)
         {
@@ -127,7 +133,7 @@ namespace processes_scheduler
                 return;
             }
             // Only digits can be typed, so a negative count cannot reach here.
-            if (PNumber_textBox.Text == "0")
+            if (PNumber_textBox.Text.TrimStart('0') == "")
             {
                 MessageBox.Show("please enter positive processes number");
                 return;
@@ -270,7 +276,7 @@ namespace processes_scheduler
     {
             Avergtime = 0;
             // Q holds digits only, because the KeyPress filter is also wired to the Quantum box,
-            // and Simulate rejects "" and "0". A digit string beyond int range still makes
+            // and Simulate rejects "" and all zeros. A digit string beyond int range still makes
             // Convert.ToInt32 throw OverflowException.
             int Quantum = Convert.ToInt32(Q);//quantum as integer not string
             linked = new LinkedList<process>(linked.OrderBy(item => item.arrive));
