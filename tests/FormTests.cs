@@ -29,7 +29,7 @@ public class FormTests
         closer.Start();
         main.Show();
         ((Button)main.Controls[button]).PerformClick();
-        closer.Stop();
+        closer.Dispose();
         return shown;
     }
 
