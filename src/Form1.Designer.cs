@@ -60,7 +60,7 @@ namespace processes_scheduler
             this.Type_comboBox.Name = "Type_comboBox";
             this.Type_comboBox.Size = new System.Drawing.Size(121, 21);
             this.Type_comboBox.TabIndex = 2;
-            this.Type_comboBox.SelectedIndexChanged += new System.EventHandler(this.combobox1_SelectedIndexChanged);
+            this.Type_comboBox.SelectedIndexChanged += new System.EventHandler(this.Type_comboBox_SelectedIndexChanged);
             // 
             // label2
             // 
@@ -78,7 +78,7 @@ namespace processes_scheduler
             this.PNumber_textBox.Size = new System.Drawing.Size(33, 20);
             this.PNumber_textBox.TabIndex = 4;
             this.PNumber_textBox.TextChanged += new System.EventHandler(this.ProcessesNo_TextChanged);
-            this.PNumber_textBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.ProcessesNo_TextChanged_KeyPress);
+            this.PNumber_textBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.Digits_KeyPress);
             // 
             // NonPreemptive
             // 
@@ -138,7 +138,7 @@ namespace processes_scheduler
             this.Quantum.Size = new System.Drawing.Size(33, 20);
             this.Quantum.TabIndex = 10;
             this.Quantum.TextChanged += new System.EventHandler(this.Quantum_TextChanged);
-            this.Quantum.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.ProcessesNo_TextChanged_KeyPress);
+            this.Quantum.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.Digits_KeyPress);
             // 
             // Form1
             // 

@@ -31,7 +31,7 @@ namespace processes_scheduler
         /// </summary>
         public static LinkedList<process> linked = new LinkedList<process>();//this list contais the processes
         public static float Avergtime;//the average waiting time
-        private void combobox1_SelectedIndexChanged(object sender, EventArgs e)
+        private void Type_comboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             type = Type_comboBox.Text;
             // FCFS and Round Robin have no preemptive mode here, so the choice is forced to
@@ -53,7 +53,7 @@ namespace processes_scheduler
             processNo = PNumber_textBox.Text;
         }
         public static bool processfilled;
-        private void ProcessesNo_TextChanged_KeyPress(object sender, KeyPressEventArgs e)
+        private void Digits_KeyPress(object sender, KeyPressEventArgs e)
         {
             // This handler is also wired to the Quantum box. Control keys pass so that Backspace
             // still works.
