@@ -119,10 +119,10 @@ namespace processes_scheduler
             }
             // ShowDialog is modal, so the second result window opens only after the first is
             // closed.
-            Form3 f1 = new Form3();
-            f1.ShowDialog();
-            Form4 f2 = new Form4();
-            f2.ShowDialog();
+            Form3 f3 = new Form3();
+            f3.ShowDialog();
+            Form4 f4 = new Form4();
+            f4.ShowDialog();
             linked = entered;
         }
         private void Edit_Click(object sender, EventArgs e)
@@ -278,20 +278,19 @@ namespace processes_scheduler
             // Q holds digits only, because the KeyPress filter is also wired to the Quantum box,
             // and Simulate rejects "" and all zeros. A digit string beyond int range still makes
             // Convert.ToInt32 throw OverflowException.
-            int Quantum = Convert.ToInt32(Q);//quantum as integer not string
+            int quantum = Convert.ToInt32(Q);//quantum as integer not string
             linked = new LinkedList<process>(linked.OrderBy(item => item.arrive));
             LinkedList<process> temp = new LinkedList<process>();
             int i2 = 0;
             int time = 0;//the end of the last slice
-            bool x = false;
+            bool done = false;
             // temp becomes a timeline with one entry per slice, in the order the slices run. The
             // loop keeps going until every process has been removed from linked.
-            process p = new process();
-            while (!x)
+            while (!done)
             {
                 // Each slice gets a fresh copy, so the entry keeps the burst it had before this
                 // slice while the original's burst keeps shrinking.
-                p = new process();
+                process p = new process();
                 if (linked.Count != i2 && (i2 == 0 || linked.ElementAt(i2).arrive <= time))
                 {
                     p.name = linked.ElementAt(i2).name;
@@ -300,9 +299,9 @@ namespace processes_scheduler
                     p.start = linked.ElementAt(i2).start;
                     p.end = linked.ElementAt(i2).end;
                     temp.AddLast(p);
-                    time = Math.Max(time, p.arrive) + Math.Min(p.burst, Quantum);
-                    if (linked.ElementAt(i2).burst >= Quantum)
-                        linked.ElementAt(i2).burst = linked.ElementAt(i2).burst - Quantum;//subtract the quantum from the remaining burst time
+                    time = Math.Max(time, p.arrive) + Math.Min(p.burst, quantum);
+                    if (linked.ElementAt(i2).burst >= quantum)
+                        linked.ElementAt(i2).burst = linked.ElementAt(i2).burst - quantum;//subtract the quantum from the remaining burst time
                     else
                         linked.ElementAt(i2).burst = 0;
                 }
@@ -322,7 +321,7 @@ namespace processes_scheduler
                     linked.Remove(linked.ElementAt(i2));
                     if (linked.Count == 0)
                     {
-                        x = true;
+                        done = true;
                     }
                 }
                 else{
@@ -336,16 +335,16 @@ namespace processes_scheduler
             linked = temp;
             linked.ElementAt(0).start = linked.ElementAt(0).arrive;
             //if the process burst time is less than the quantum we need to let its end time equal its start plus its burst time not the quantum
-            if (linked.ElementAt(0).burst >= Quantum)
-                linked.ElementAt(0).end = linked.ElementAt(0).start + Quantum;
+            if (linked.ElementAt(0).burst >= quantum)
+                linked.ElementAt(0).end = linked.ElementAt(0).start + quantum;
             else
                 linked.ElementAt(0).end = linked.ElementAt(0).start + linked.ElementAt(0).burst;
             for (int i = 1; i < linked.Count; i++)
             {
                 linked.ElementAt(i).start = Math.Max(linked.ElementAt(i - 1).end, linked.ElementAt(i).arrive);
                 //same for all if else
-                if (linked.ElementAt(i).burst >= Quantum)
-                    linked.ElementAt(i).end = linked.ElementAt(i).start + Quantum;
+                if (linked.ElementAt(i).burst >= quantum)
+                    linked.ElementAt(i).end = linked.ElementAt(i).start + quantum;
                 else
                     linked.ElementAt(i).end = linked.ElementAt(i).start + linked.ElementAt(i).burst;
             }
