@@ -363,14 +363,12 @@ namespace processes_scheduler
              *of the same process name and store the last index
              */
 
-            LinkedList<process> linked1 = new LinkedList<process>();
-            linked1 = linked;
             // Within one name the slices are ordered by end. Copying burst forward leaves the
             // first slice's full burst on the later entry before the earlier one is dropped.
             // Example with Q=2, where A (burst 3) and B (burst 2) both arrive at 0: the slices are
             // A 0-2, B 2-4, A 4-5. A's surviving entry ends at 5 with burst 3, so its wait is
             // 5-0-3=2.
-            linked1 = new LinkedList<process>(linked.OrderBy(item => item.name).ThenBy(item => item.end));
+            LinkedList<process> linked1 = new LinkedList<process>(linked.OrderBy(item => item.name).ThenBy(item => item.end));
             for (int i = 1; i < linked1.Count; i++)
             {
                 if (linked1.ElementAt(i).name == linked1.ElementAt(i - 1).name)
@@ -507,11 +505,9 @@ namespace processes_scheduler
             temp = new LinkedList<process>(temp.Concat(temp1));
             linked = temp;
             //the other step is to sort the list by name and get the the waiting times
-            LinkedList<process> linked1 = new LinkedList<process>();
-            linked1 = linked;
             // The pieces are merged by name as in Round_Robin, so the wait again uses the last end
             // and the first burst.
-            linked1 = new LinkedList<process>(linked.OrderBy(item => item.name).ThenBy(item => item.end));
+            LinkedList<process> linked1 = new LinkedList<process>(linked.OrderBy(item => item.name).ThenBy(item => item.end));
             for (int i = 1; i < linked1.Count; i++)
             {
                 if (linked1.ElementAt(i).name == linked1.ElementAt(i - 1).name)
@@ -630,9 +626,7 @@ namespace processes_scheduler
             }
             temp = new LinkedList<process>(temp.Concat(temp1));
             linked = temp;
-            LinkedList<process> linked1 = new LinkedList<process>();
-            linked1 = linked;
-            linked1 = new LinkedList<process>(linked.OrderBy(item => item.name).ThenBy(item => item.end));
+            LinkedList<process> linked1 = new LinkedList<process>(linked.OrderBy(item => item.name).ThenBy(item => item.end));
             for(int i=1;i<linked1.Count;i++)
             {
                 if (linked1.ElementAt(i).name == linked1.ElementAt(i - 1).name)
